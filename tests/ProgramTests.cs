@@ -1,6 +1,7 @@
 extern alias Logic018;
 
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using Xunit;
@@ -23,6 +24,30 @@ namespace Tests
         public void After004_SetsPropertyAndCallsBothConstructorsThroughReflection()
         {
             Assert.Equal(new[] { "3", "4", "5" }, Run("002_After004", "\n"));
+        }
+
+        [Fact]
+        public void After005_OpensTheManifestWithoutAndWithDispose()
+        {
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            string file = Path.Combine(folder, "test.manifest");
+            File.WriteAllText(file, "0123456789");
+            string oldFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = folder;
+            try
+            {
+                string[] lines = Run("003_After005", "\n");
+
+                Assert.Equal(6, lines.Length);
+                Assert.Equal("10", lines[0]);
+                Assert.Contains(file, lines[1]);
+                Assert.Equal(Enumerable.Repeat("10", 4), lines.Skip(2));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = oldFolder;
+                Directory.Delete(folder, true);
+            }
         }
 
         [Fact]

@@ -8,7 +8,17 @@ namespace After005
     {
         static void Main(string[] args)
         {
-            One();
+            try
+            {
+                One();
+            }
+            catch (IOException e)
+            {
+                Console.WriteLine(e.Message);
+                // Releases the stream that One() left open, so Two() and Three() can open the file.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
             Two();
             Three();
             Console.Read();
