@@ -71,6 +71,14 @@ namespace Tests
         }
 
         [Fact]
+        public void After020Semaphore_PrintsOneLineForEachTask()
+        {
+            string[] lines = Run("006_After020Semaphore", "");
+
+            Assert.Equal(Digits, lines.Select(line => line.Split(' ', ':')[1]).OrderBy(x => x));
+        }
+
+        [Fact]
         public void After037NewVirtualOverride_CallsHiddenAndOverriddenNames()
         {
             string fullName = Assembly.Load("008_After037NewVirtualOverride").FullName;
