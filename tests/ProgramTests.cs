@@ -79,6 +79,12 @@ namespace Tests
         }
 
         [Fact]
+        public void After033_RunsToItsEnd()
+        {
+            Assert.Empty(Run("007_After033", ""));
+        }
+
+        [Fact]
         public void After037NewVirtualOverride_CallsHiddenAndOverriddenNames()
         {
             string fullName = Assembly.Load("008_After037NewVirtualOverride").FullName;

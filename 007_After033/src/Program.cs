@@ -31,8 +31,8 @@ namespace After033
 
       System.Diagnostics.Debugger.Break();
 
-      var orderedItems1 = items.OrderBy(d => d);
-      var orderedItems2 = items.OrderByDescending(x => x);
+      var orderedItems1 = items1.OrderBy(d => d);
+      var orderedItems2 = items1.OrderByDescending(x => x);
 
       System.Diagnostics.Debugger.Break();
 
