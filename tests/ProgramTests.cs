@@ -166,6 +166,42 @@ namespace Tests
                 Run("017_After002", "\n"));
         }
 
+        [Theory]
+        [InlineData("1", "<monkey sound/>!")]
+        [InlineData("2", "woof!")]
+        public void Before008_VocalizesTheFavoriteAnimal(string answer, string sound)
+        {
+            Assert.Equal(
+                new[] { "What is your favorite animal? 1=Monkey, 2=Dog", sound },
+                Run("019_Before008", answer + "\n"));
+        }
+
+        [Fact]
+        public void Before008_ThrowsOnAnAnswerThatIsNoNumber()
+        {
+            var thrown = Assert.Throws<TargetInvocationException>(() => Run("019_Before008", "dog\n"));
+            Assert.IsType<FormatException>(thrown.InnerException);
+        }
+
+        [Fact]
+        public void Before008_LoggerWritesEveryLevelButNoLogging()
+        {
+            TextWriter oldOut = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                Before008.Logger.Log(Before008.LogLevel.NoLogging, "hidden");
+                Before008.Logger.Log(Before008.LogLevel.Simple, "shown");
+            }
+            finally
+            {
+                Console.SetOut(oldOut);
+            }
+
+            Assert.Equal("shown" + Environment.NewLine, output.ToString());
+        }
+
         [Fact]
         public void After037WhileDoWhile_RunsTheDoWhileBodyOnce()
         {

@@ -1,9 +1,15 @@
+using System;
+
 namespace Before008
 {
     static class Logger
     {
         internal static void Log(LogLevel level, string message)
         {
+            if (level != LogLevel.NoLogging)
+            {
+                Console.WriteLine(message);
+            }
         }
     }
 

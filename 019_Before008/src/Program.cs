@@ -10,6 +10,8 @@ namespace Before008
             var favoriteAnimal = Console.ReadLine();
             // Throws FormatException on non-numeric input, ArgumentNullException when input ends.
             int index = int.Parse(favoriteAnimal);
+            IAnimal[] animals = new IAnimal[]{new Monkey(), new Dog()};
+            animals[index - 1].Vocalize();
             Logger.Log(LogLevel.NoLogging, "I logged something");
         }
     }
