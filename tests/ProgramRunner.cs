@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Reflection;
 using System.Threading;
 
@@ -16,6 +15,11 @@ namespace Tests
         public static string[] Run(string assemblyName, string input, int waitForLines = 0)
         {
             MethodInfo entryPoint = Assembly.Load(assemblyName).EntryPoint;
+            return Capture(() => entryPoint.Invoke(null, new object[] { new string[0] }), input, waitForLines);
+        }
+
+        public static string[] Capture(Action action, string input = "", int waitForLines = 0)
+        {
             TextReader oldIn = Console.In;
             TextWriter oldOut = Console.Out;
             var output = new StringWriter();
@@ -23,7 +27,7 @@ namespace Tests
             Console.SetOut(output);
             try
             {
-                entryPoint.Invoke(null, new object[] { new string[0] });
+                action();
                 // Tasks that outlive Main still write through Console.Out, which locks itself.
                 Stopwatch waited = Stopwatch.StartNew();
                 while (Lines(Console.Out, output).Length < waitForLines && waited.ElapsedMilliseconds < 10000)
@@ -43,7 +47,10 @@ namespace Tests
         {
             lock (console)
             {
-                return output.ToString().Split(Environment.NewLine).SkipLast(1).ToArray();
+                // Under that lock each WriteLine is whole, so only text left unterminated follows
+                // the last newline.
+                string[] lines = output.ToString().Split(Environment.NewLine);
+                return lines[^1] == "" ? lines[..^1] : lines;
             }
         }
     }

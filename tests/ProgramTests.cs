@@ -186,20 +186,13 @@ namespace Tests
         [Fact]
         public void Before008_LoggerWritesEveryLevelButNoLogging()
         {
-            TextWriter oldOut = Console.Out;
-            var output = new StringWriter();
-            Console.SetOut(output);
-            try
+            string[] lines = Capture(() =>
             {
                 Before008.Logger.Log(Before008.LogLevel.NoLogging, "hidden");
                 Before008.Logger.Log(Before008.LogLevel.Simple, "shown");
-            }
-            finally
-            {
-                Console.SetOut(oldOut);
-            }
+            });
 
-            Assert.Equal("shown" + Environment.NewLine, output.ToString());
+            Assert.Equal(new[] { "shown" }, lines);
         }
 
         [Fact]
