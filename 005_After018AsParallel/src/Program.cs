@@ -19,7 +19,7 @@ namespace After018_AsParallel {
 
             Console.WriteLine("NEXT");
 
-            Random random = new Random();
+            Random random = Random.Shared;
 
             foreach (var item in data.AsParallel()) {
                 Task.Factory.StartNew(() => {

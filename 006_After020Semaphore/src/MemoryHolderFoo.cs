@@ -5,19 +5,18 @@ namespace After020_Semaphore
     class MemoryHolderFoo
     {
         /// <summary>
-        /// One Random instance shared by every MemoryHolderFoo, created once when the type
-        /// initializes.
+        /// The thread-safe Random shared by every MemoryHolderFoo.
         /// </summary>
-        static readonly Random seed = new Random();
+        static readonly Random seed = Random.Shared;
 
         public int Buffer1;
         public int Buffer2;
         public long Buffer3;
         public MemoryHolderFoo()
         {
-            Buffer1 = (int)seed.NextDouble();
-            Buffer2 = (int)seed.NextDouble();
-            Buffer3 = (long)seed.NextDouble();
+            Buffer1 = seed.Next();
+            Buffer2 = seed.Next();
+            Buffer3 = seed.NextInt64();
         }
     }
 }

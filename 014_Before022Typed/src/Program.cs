@@ -8,7 +8,7 @@ namespace Before022_Typed {
         var line = ReadLine();
 
         // Comparison ignores case, so "EXIT" or "Exit" also ends the loop.
-        if (line.Equals("exit", System.StringComparison.InvariantCultureIgnoreCase)) {
+        if (line == null || line.Equals("exit", System.StringComparison.InvariantCultureIgnoreCase)) {
           break;
         }
 
