@@ -15,8 +15,7 @@ namespace After001
             // m2 copies the reference, not the object, so updating m2 also changes what m1 prints
             // ("Bob Smith").
             var m2 = m1;
-            var surname = "Smith";
-            m2.Update("Bob", surname);
+            m2.Update("Bob", "Smith");
             Console.WriteLine("{0} {1}", m1.FirstName, m1.LastName);
 
             // Named arguments may come in any order; this sets first name Mark and last name
