@@ -5,26 +5,26 @@ namespace After037_NewVirtualOverride {
     class Program {
         static void Main(string[] args) {
             BaseClass baseClass = new BaseClass();
-            DerivedOverride DerivedOverride = new DerivedOverride();
-            DerivedNew DerivedNew = new DerivedNew();
-            DerivedOverwrite DerivedOverwrite = new DerivedOverwrite();
+            DerivedOverride derivedOverride = new DerivedOverride();
+            DerivedNew derivedNew = new DerivedNew();
+            DerivedOverwrite derivedOverwrite = new DerivedOverwrite();
             // 1. Named by Classes -> Name by each class
 
             baseClass.Name();
-            DerivedOverride.Name();
+            derivedOverride.Name();
 
-            DerivedNew.Name();
-            DerivedOverwrite.Name();
+            derivedNew.Name();
+            derivedOverwrite.Name();
             Console.ReadLine();
             // 2. Named through a BaseClass reference
 
             baseClass.Name();
-            // DerivedOverride is still its own static type here, so this is the same call as step
+            // derivedOverride is still its own static type here, so this is the same call as step
             // 1; the override would run even through a BaseClass reference.
-            DerivedOverride.Name();
+            derivedOverride.Name();
 
-            (DerivedNew as BaseClass).Name();
-            (DerivedOverwrite as BaseClass).Name();
+            (derivedNew as BaseClass).Name();
+            (derivedOverwrite as BaseClass).Name();
             // Pauses so step 2 output can be read before step 3.
             Console.ReadLine();
             // 3. Type name and assembly of BaseClass
