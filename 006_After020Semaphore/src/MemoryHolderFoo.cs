@@ -7,16 +7,16 @@ namespace After020_Semaphore
         /// <summary>
         /// The thread-safe Random shared by every MemoryHolderFoo.
         /// </summary>
-        static readonly Random seed = Random.Shared;
+        static readonly Random random = Random.Shared;
 
         public int Buffer1;
         public int Buffer2;
         public long Buffer3;
         public MemoryHolderFoo()
         {
-            Buffer1 = seed.Next();
-            Buffer2 = seed.Next();
-            Buffer3 = seed.NextInt64();
+            Buffer1 = random.Next();
+            Buffer2 = random.Next();
+            Buffer3 = random.NextInt64();
         }
     }
 }
